@@ -42,7 +42,7 @@ namespace SOLRANEX.LookupManagement
             //if responseParameter lookup is not null and request entity is Region
             if( responseParameter.Lookup != null && SOLRANEX_App_GlobalResources.EnvironmentName.ToUpper() != EnvironmentName.UAT.ToString().ToUpper() && requestParameter.Entity == LookupEntities.Region)
             {
-                //if environemnt is not uat then remove the region id with value 105
+                //if environment is not uat then remove the region id with value 105
                 var removedItem = responseParameter.Lookup.FirstOrDefault(x => x.Value == "105");
                 //if it is found, remove the item from the list and send it as response
                 if (removedItem != null)

@@ -8,7 +8,7 @@ using System.Linq;
 namespace SOLRANEX.LookupManagement
 {
     /// <summary>
-    /// To Fetch Lookup Based on search test
+    /// To Fetch Lookup Based on search text
     /// </summary>
     public class FetchLookupWithSearch : FetchLookupWithSearch<FetchLookupReq, FetchLookupRes>
     {
@@ -16,7 +16,7 @@ namespace SOLRANEX.LookupManagement
     }
 
     /// <summary>
-    /// To Fetch Lookup Based on search test
+    /// To Fetch Lookup Based on search text
     /// </summary>
     /// <typeparam name="T">Class having Request Data</typeparam>
     /// <typeparam name="R">Class having Response Data</typeparam>
